@@ -776,6 +776,11 @@ namespace BarcodeGen2D
             CreateBarcode();
         }
 
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private void zenriRel2DBarcodeGeneratorSiteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Process.Start with a web address opens it in the default browser.
