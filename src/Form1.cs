@@ -38,6 +38,7 @@ namespace BarcodeGen2D
             dlg.scdz = this.smartCodeDeveloperControl1;
 
             dlg.ShowDialog();
+            dlg.Dispose();
             // Any returnString other than "OK" counts as cancel, including a dialog closed without
             // setting it. The preview is still put back to unrotated at its old size, because the
             // dialog may have changed the control.
@@ -118,6 +119,7 @@ namespace BarcodeGen2D
                     smartCodeDeveloperControl1.SaveMetafile(sfd.FileName);
                 }
             }
+            sfd.Dispose();
             // Every path out of this method leaves the control unrotated at its original size.
             // Later option changes and ReCalcHeight rely on that.
             this.smartCodeDeveloperControl1.Rotation = TechnoRiver.SmartCodeDeveloper.SmartCodeDeveloperControl.BarcodeRotation.Rotation0;
@@ -798,6 +800,7 @@ namespace BarcodeGen2D
             dlg.Left = this.Left + 50;
 
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private void purchase2DBarcodeGeneratorToolStripMenuItem_Click(object sender, EventArgs e)
