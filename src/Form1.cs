@@ -159,13 +159,11 @@ namespace BarcodeGen2D
             // The items set in the designer are replaced here, so the entries seen at run time are
             // the ones built below.
             this.comboBoxRowHeight.Items.Clear();
-            String s;
             for (int k = 1; k <= 10; k++)
             {
                 // Entries read "1x" to "10x", so index i stands for row height i+1. Index 2 is
                 // "3x", which matches RowHeight3H.
-                s = k.ToString() + "x";
-                this.comboBoxRowHeight.Items.Add(s);
+                this.comboBoxRowHeight.Items.Add(k.ToString() + "x");
             }
             this.comboBoxRowHeight.SelectedIndex = 2;
             this.smartCodeDeveloperControl1.PDF417RowHeight = TechnoRiver.SmartCodeDeveloper.SmartCodeDeveloperControl.BarcodeRowHeight.RowHeight3H;
@@ -176,7 +174,6 @@ namespace BarcodeGen2D
             this.comboBoxColumns.Items.Add("Auto");
             for (int k = 1; k <= 30; k++)
             {
-                s = k.ToString();
                 this.comboBoxColumns.Items.Add(k);
             }
             this.comboBoxColumns.SelectedIndex = 0;
@@ -240,8 +237,7 @@ namespace BarcodeGen2D
 
         private void textBoxData_TextChanged(object sender, EventArgs e)
         {
-            String s = textBoxData.Text;
-            this.smartCodeDeveloperControl1.BarcodeData = s;
+            this.smartCodeDeveloperControl1.BarcodeData = textBoxData.Text;
         }
 
         /// <summary>
@@ -434,7 +430,7 @@ namespace BarcodeGen2D
             {
                 // The ratio is below 1 here because newh is over 350, so the width only ever
                 // shrinks. The cast to int truncates the result.
-                double ratio = 350.0 / (double) newh;
+                double ratio = 350.0 / newh;
                 this.smartCodeDeveloperControl1.Width = (int) (350 * ratio);
 
                 this.last_width = (int)(350 * ratio);
