@@ -20,8 +20,8 @@ namespace BarcodeGen2D
         /// Runs the whole save flow: shows the options dialog over the live control, applies the
         /// chosen width and rotation, writes the file, then puts the preview back as it was. The
         /// starting size is read before the dialog opens because the dialog gets the control itself
-        /// in scdz and can resize it. On both the cancel path and the save path the size is
-        /// restored from those saved values.
+        /// in barcodeControl and can resize it. On both the cancel path and the save path the size
+        /// is restored from those saved values.
         /// </summary>
         private void CreateBarcode()
         {
@@ -35,7 +35,7 @@ namespace BarcodeGen2D
             int h = smartCodeDeveloperControl1.Height;
             dlg.ww = w;
             dlg.hh = h;
-            dlg.scdz = this.smartCodeDeveloperControl1;
+            dlg.barcodeControl = this.smartCodeDeveloperControl1;
 
             dlg.ShowDialog();
             dlg.Dispose();

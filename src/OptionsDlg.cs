@@ -5,14 +5,14 @@ namespace BarcodeGen2D
     using TechnoRiver.SmartCodeDeveloper;
 
     /// <summary>
-    /// Asks for the saved barcode's width and rotation. Form1.CreateBarcode fills ww, hh and scdz
-    /// before ShowDialog and reads ww, rotate and returnString after it.
+    /// Asks for the saved barcode's width and rotation. Form1.CreateBarcode fills ww, hh and
+    /// barcodeControl before ShowDialog and reads ww, rotate and returnString after it.
     /// </summary>
     public partial class OptionsDlg : Form
     {
         public int ww;
         public int hh;
-        public SmartCodeDeveloperControl scdz;
+        public SmartCodeDeveloperControl barcodeControl;
         // 0, 1, 2 and 3 stand for 0, 90, 180 and 270 degrees.
         public int rotate;
         public string returnString;
@@ -34,9 +34,9 @@ namespace BarcodeGen2D
         /// </summary>
         private void numericUpDownWidth_ValueChanged(object sender, EventArgs e)
         {
-            this.scdz.Width = (int)this.numericUpDownWidth.Value;
-            this.scdz.Refresh();
-            this.textBoxHeight.Text = this.scdz.Height.ToString();
+            this.barcodeControl.Width = (int)this.numericUpDownWidth.Value;
+            this.barcodeControl.Refresh();
+            this.textBoxHeight.Text = this.barcodeControl.Height.ToString();
         }
 
         private void buttonOK_Click(object sender, EventArgs e)
